@@ -71,6 +71,8 @@ namespace HERMES
         static void Main(string[] args)
         {
             HERMESParaInterface paraInterface = new HERMESParaInterface();
+            // die RS485-Schnittstelle mit dem Antrieb ist vor dem Start der Plugins angeschlossen
+            paraInterface.AddDevice("RS485", new Device(Device.CommInterfaceType.RS485, new SerialParaInterface()));
             AvailablePlugins plugins = new AvailablePlugins();
             foreach (string file in args)
             {

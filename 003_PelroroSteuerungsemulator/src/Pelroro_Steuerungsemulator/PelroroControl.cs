@@ -1125,7 +1125,7 @@ namespace Pelroro
                         UInt16 step = BitConverter.ToUInt16(response, 12);
                         byte unit = response[14];
                         byte accessLvl = response[15];
-                        UInt16 messageCount = BitConverter.ToUInt16(response, 6);
+                        UInt16 messageCount = BitConverter.ToUInt16(response, 16);
 
                         MessageBox.Show("Message\r\n" + "-------------------------\r\n" +
                                         string.Format("Device Address: {0}\r\n", deviceAddress) +

@@ -44,6 +44,11 @@ namespace HERMES.Plugins.Tests
             return Get<Label>("labelPosition").Text;
         }
 
+        private float Percent()
+        {
+            return float.Parse(Position().TrimEnd('%'));
+        }
+
         private static void Raise(Control control, string handler, EventArgs e)
         {
             typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
@@ -97,7 +102,7 @@ namespace HERMES.Plugins.Tests
         {
             Get<CheckBox>("checkBoxPowerEnpo").Checked = true;
             Hold("buttonOpen", () => State() == "Opening");
-            Assert.True(Ui.WaitFor(() => Position() == "50%"));
+            Assert.True(Ui.WaitFor(() => Percent() >= 50));
             Assert.True(Ui.WaitFor(() => State() == "Door Open"));
             Assert.Equal("100%", Position());
             Assert.True(Get<CheckBox>("checkBoxStatReady").Checked);
@@ -106,7 +111,7 @@ namespace HERMES.Plugins.Tests
         [Fact]
         public void StopHaltsAndCloseDrivesDoorClosed()
         {
-            Hold("buttonOpen", () => Position() == "20%");
+            Hold("buttonOpen", () => Percent() >= 20);
             Get<Button>("buttonStop").PerformClick();
             Assert.True(Ui.WaitFor(() => State() == "Stop"));
             string stopped = Position();
@@ -123,7 +128,7 @@ namespace HERMES.Plugins.Tests
         {
             Get<RadioButton>("radioButtonModeDeadman").Checked = true;
             Assert.False(Get<Button>("buttonStop").Enabled);
-            Hold("buttonOpen", () => Position() == "20%");
+            Hold("buttonOpen", () => Percent() >= 20);
             Assert.True(Ui.WaitFor(() => State() == "Stop"));
 
             Raise(window, "OnKeyDown", new KeyEventArgs(Keys.PageDown));

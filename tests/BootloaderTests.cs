@@ -55,7 +55,7 @@ namespace HERMES.Plugins.Tests
         public void InterfaceListHoldsLoopback()
         {
             ComboBox interfaces = Ui.Find<ComboBox>(window, "comboBoxInterface");
-            Assert.Contains("127.0.0.1 - ", interfaces.Items.Cast<ComboboxItem>().Select(i => i.ToString().Substring(0, 12)));
+            Assert.Contains(interfaces.Items.Cast<ComboboxItem>(), i => i.ToString().StartsWith("127.0.0.1 - "));
         }
 
         [Fact]

@@ -32,9 +32,8 @@ namespace HERMES
             this.Text = "HERMES";
             FlowLayoutPanel panel = new FlowLayoutPanel();
             panel.Dock = DockStyle.Fill;
-            foreach (IPlugInInterface plugin in plugins)
+            foreach (IPlugInInterface p in plugins)
             {
-                IPlugInInterface p = plugin;
                 Button button = new Button();
                 button.Text = p.Name;
                 button.Size = new Size(150, 70);

@@ -249,8 +249,15 @@ namespace HERMES.Plugins.Tests
         {
             ComboBox ports = Get<ComboBox>("comboBoxSerialPort");
             Button connect = Get<Button>("buttonConnectToCU");
-            ports.SelectedItem = ports.Items.Cast<string>().First(p => p.StartsWith("COM port (/dev/tty"));
+            string port = ports.Items.Cast<string>().First(p => p.StartsWith("COM port (/dev/tty"));
+            // a port that was listed and is gone when Connect is pressed
+            ports.SelectedIndex = ports.Items.Add("COM port (/dev/ttyGone)");
+            string[] box = Ui.MessageBoxOf(() => connect.PerformClick());
+            Assert.Equal("Connect", connect.Text);
+            Assert.StartsWith("Error: ", box[1]);
+            Assert.True(ports.Enabled);
 
+            ports.SelectedItem = port;
             connect.PerformClick();
             Assert.Equal("Disconnect", connect.Text);
             Assert.False(ports.Enabled);
@@ -260,6 +267,27 @@ namespace HERMES.Plugins.Tests
             Assert.Equal("Connect", connect.Text);
             Assert.True(ports.Enabled);
             Assert.False(Get<CheckBox>("checkBoxUseInput").Enabled);
+        }
+
+        [Fact]
+        public void DriveFoundOrReconnectedDuringExternalControlStartsNoHeartbeat()
+        {
+            ComboBox ports = Get<ComboBox>("comboBoxSerialPort");
+            ports.SelectedItem = ports.Items.Cast<string>().First(p => p.StartsWith("COM port (/dev/tty"));
+            Get<Button>("buttonConnectToCU").PerformClick();
+            Assert.True(Ui.WaitFor(() => State() == "Door Closed"));
+            CheckBox external = Get<CheckBox>("checkBoxUseInput");
+            external.Checked = true;
+
+            SerialParaInterface opening = new SerialParaInterface();
+            opening.Transceive_PelroroTranceiveUniversalIO(3, 0, 0);
+            paraInterface.ReconnectDevice("RS485", new Device(Device.CommInterfaceType.RS485, opening));
+            paraInterface.AddDevice("RS485", new Device(Device.CommInterfaceType.RS485, opening));
+            Ui.WaitFor(() => false, 300);
+            Assert.Equal("Door Closed", State());
+
+            external.Checked = false;
+            Assert.True(Ui.WaitFor(() => State() == "Opening"));
         }
     }
 

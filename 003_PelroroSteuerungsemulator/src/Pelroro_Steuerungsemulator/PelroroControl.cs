@@ -289,8 +289,8 @@ namespace Pelroro
                 {
                     case HERMES.Interface.Device.CommInterfaceType.RS485:
                         serialParaInterface = (HERMES.Interface.SerialParaInterface)DevEvArg.Device.PInterfaceHandler;
-                        // start heartbeat timer
-                        Heartbeat_Timer.Enabled = true;
+                        // start heartbeat timer, unless the control unit is relayed
+                        Heartbeat_Timer.Enabled = !checkBoxUseInput.Checked;
                         break;
                 }
             }
@@ -347,8 +347,8 @@ namespace Pelroro
                 {
                     case HERMES.Interface.Device.CommInterfaceType.RS485:
                         serialParaInterface = (HERMES.Interface.SerialParaInterface)DevEvArg.Device.PInterfaceHandler;
-                        // start heartbeat timer
-                        Heartbeat_Timer.Enabled = true;
+                        // start heartbeat timer, unless the control unit is relayed
+                        Heartbeat_Timer.Enabled = !checkBoxUseInput.Checked;
                         break;
                 }
             }
@@ -400,7 +400,10 @@ namespace Pelroro
                 if (comboBoxSerialPort.Text != "")
                 {
                     connect();
-                    buttonConnectToCU.Text = "Disconnect";
+                    if (serialPortIn.IsOpen)
+                    {
+                        buttonConnectToCU.Text = "Disconnect";
+                    }
                 }
             }
             else if (buttonConnectToCU.Text.ToString() == "Disconnect")
@@ -440,8 +443,9 @@ namespace Pelroro
                 comboBoxSerialPort.Enabled = false;
                 checkBoxUseInput.Enabled = true;
             }
-            catch (Exception)
+            catch (Exception error)
             {
+                MessageBox.Show("Error: " + error.Message);
                 return;
             }
             serialPortIn.DataReceived += serialEventHandlerIn;
@@ -472,6 +476,8 @@ namespace Pelroro
         {
             //Unregister callbacks
             ParaInterface.DeviceFound -= ParaInterface_DeviceFound;
+            ParaInterface.DeviceLost -= ParaInterface_DeviceLost;
+            ParaInterface.DeviceReconnect -= ParaInterface_DeviceReconnect;
             serialParaInterface = null;
             disconnect();
         }
@@ -705,7 +711,7 @@ namespace Pelroro
                             // refresh UI
                             try
                             {
-                                this.Invoke(new Action(() => UpdateUIOutputs(receivedUniversalIo)));
+                                this.BeginInvoke(new Action(() => UpdateUIOutputs(receivedUniversalIo)));
                             }
                             catch (Exception probGui)
                             {
@@ -730,7 +736,8 @@ namespace Pelroro
                             // refresh UI
                             try
                             {
-                                this.Invoke(new Action(() => UpdateUIInputs(response)));
+                                byte[] driveResponse = (byte[])response.Clone();
+                                this.BeginInvoke(new Action(() => UpdateUIInputs(driveResponse)));
                             }
                             catch (Exception probGui)
                             {
@@ -749,6 +756,8 @@ namespace Pelroro
             }
             catch (Exception)
             {
+                // drop the broken frame
+                bufferIndexIn = 0;
             }
         }
 
@@ -1017,7 +1026,7 @@ namespace Pelroro
             {
                 try
                 {
-                    response = serialParaInterface.Transceive_PelroroReadHoldingRegister(Convert.ToUInt16(numericUpDownReadHoldingRegStart.Value),
+                    byte[] response = serialParaInterface.Transceive_PelroroReadHoldingRegister(Convert.ToUInt16(numericUpDownReadHoldingRegStart.Value),
                                                             (ushort)Convert.ToByte(numericUpDownReadHoldingRegCount.Value)
                                                 );
 
@@ -1066,7 +1075,7 @@ namespace Pelroro
             {
                 try
                 {
-                    response = serialParaInterface.Transceive_PelroroWriteSingleRegister(
+                    byte[] response = serialParaInterface.Transceive_PelroroWriteSingleRegister(
                                                             Convert.ToUInt16(numericUpDownWriteSingleRegStart.Value),
                                                             Convert.ToUInt16(numericUpDownWriteSingleRegData.Value));
 
@@ -1110,7 +1119,7 @@ namespace Pelroro
             {
                 try
                 {
-                    response = serialParaInterface.Transceive_PelroroReadParameterSet(
+                    byte[] response = serialParaInterface.Transceive_PelroroReadParameterSet(
                                                             Convert.ToUInt16(numericUpDownReadPrameterSetParaId.Value));
 
                     byte deviceAddress = response[0];
@@ -1217,7 +1226,7 @@ namespace Pelroro
                     }
 
                     // Rufe die eigentliche Sende-Funktion auf
-                    response = serialParaInterface.Transceive_PelroroWriteMultipletRegister(
+                    byte[] response = serialParaInterface.Transceive_PelroroWriteMultipletRegister(
                                                         Convert.ToUInt16(numericUpDownWriteMultiReg.Value),     // start address
                                                         Convert.ToByte(numericUpDownWriteMultipleRegCount.Value),    // number of registers
                                                         values.ToArray() // erstelltes ushort-Array

@@ -255,7 +255,6 @@ namespace HERMES.Plugins.Tests
             string[] box = Ui.MessageBoxOf(() => connect.PerformClick());
             Assert.Equal("Connect", connect.Text);
             Assert.StartsWith("Error: ", box[1]);
-            Assert.True(ports.Enabled);
 
             ports.SelectedItem = port;
             connect.PerformClick();

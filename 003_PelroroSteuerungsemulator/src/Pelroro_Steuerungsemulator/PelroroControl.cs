@@ -395,7 +395,7 @@ namespace Pelroro
         /// <param name="e"></param>
         private void buttonConnectToCU_Click(object sender, EventArgs e)
         {
-            if (buttonConnectToCU.Text.ToString() == "Connect")
+            if (buttonConnectToCU.Text == "Connect")
             {
                 if (comboBoxSerialPort.Text != "")
                 {
@@ -406,7 +406,7 @@ namespace Pelroro
                     }
                 }
             }
-            else if (buttonConnectToCU.Text.ToString() == "Disconnect")
+            else if (buttonConnectToCU.Text == "Disconnect")
             {
                 disconnect();
                 buttonConnectToCU.Text = "Connect";
@@ -420,7 +420,7 @@ namespace Pelroro
         {
             var portName = "";
 
-            string[] comPort = Convert.ToString(comboBoxSerialPort.Text).Split('(', ')');
+            string[] comPort = comboBoxSerialPort.Text.Split('(', ')');
 
             if (comPort.Length > 1)
             {
@@ -492,7 +492,6 @@ namespace Pelroro
         {
 
             List<byte> dataList = new List<byte>();
-            byte[] dataArray; 
 
             if (data[0] == 0x02 && data[length-1] == 0x03)
             {
@@ -514,9 +513,7 @@ namespace Pelroro
                 dataList.Add(0);
             }
 
-            dataArray = dataList.ToArray();
-
-            return dataArray;
+            return dataList.ToArray();
         }
         /// <summary>
         /// Collecting inputs stored in UniveralIO array for Heartbeat and response
@@ -532,15 +529,15 @@ namespace Pelroro
             // optional parameter
             byte optSize = Convert.ToByte((statReg >> 3) & 3);
             if (0 < optSize)
-                labelOptPara1.Text = BitConverter.ToUInt16(transmitUniversalIo, 12).ToString() ?? "";
+                labelOptPara1.Text = BitConverter.ToUInt16(transmitUniversalIo, 12).ToString();
             else
                 labelOptPara1.Text = "---";
             if (1 < optSize)
-                labelOptPara2.Text = BitConverter.ToUInt16(transmitUniversalIo, 14).ToString() ?? "";
+                labelOptPara2.Text = BitConverter.ToUInt16(transmitUniversalIo, 14).ToString();
             else
                 labelOptPara2.Text = "---";
             if (2 < optSize)
-                labelOptPara3.Text = BitConverter.ToUInt16(transmitUniversalIo, 16).ToString() ?? "";
+                labelOptPara3.Text = BitConverter.ToUInt16(transmitUniversalIo, 16).ToString();
             else
                 labelOptPara3.Text = "---";
 
@@ -585,12 +582,10 @@ namespace Pelroro
         /// <param name="receivedUniversalIo">array that holds all informations from external control unit</param>
         private void UpdateUIOutputs(byte[] receivedUniversalIo)
         {
-            UInt16 statReg = 0;
+            labelLiveCounterOut.Text = BitConverter.ToUInt16(receivedUniversalIo, 7).ToString();
+            labelCrcOut.Text = BitConverter.ToUInt16(receivedUniversalIo, 9).ToString();
 
-            labelLiveCounterOut.Text = BitConverter.ToUInt16(receivedUniversalIo, 7).ToString() ?? "";
-            labelCrcOut.Text = BitConverter.ToUInt16(receivedUniversalIo, 9).ToString() ?? "";
-
-            statReg = BitConverter.ToUInt16(receivedUniversalIo, 5);
+            UInt16 statReg = BitConverter.ToUInt16(receivedUniversalIo, 5);
             // mode
             if ((statReg >> 13 & 0x03) == 0)
             {
@@ -678,9 +673,7 @@ namespace Pelroro
                             response[11] = receivedUniversalIo[7]; // live counter hi
                             response[12] = receivedUniversalIo[8]; // live counter lo
 
-                            ushort respCrc = 0;
-
-                            respCrc = Calculate(response, 13);
+                            ushort respCrc = Calculate(response, 13);
                             response[13] = Convert.ToByte(respCrc & 0xFF);
                             response[14] = Convert.ToByte((respCrc >> 8) & 0xFF);
 
@@ -975,11 +968,8 @@ namespace Pelroro
         {
             if (comboBoxCmd.SelectedItem is commands cmd)
             {
-                
-                byte commandValue = cmd.Value;                   
-
-                localUseId = commandValue;
-                localUseSubId = Convert.ToUInt16(numericUpDownSubCmd.Value); ;
+                localUseId = cmd.Value;
+                localUseSubId = Convert.ToUInt16(numericUpDownSubCmd.Value);
                 pendingCmd = true;
             }        
         }
@@ -1027,7 +1017,7 @@ namespace Pelroro
                 try
                 {
                     byte[] response = serialParaInterface.Transceive_PelroroReadHoldingRegister(Convert.ToUInt16(numericUpDownReadHoldingRegStart.Value),
-                                                            (ushort)Convert.ToByte(numericUpDownReadHoldingRegCount.Value)
+                                                            Convert.ToByte(numericUpDownReadHoldingRegCount.Value)
                                                 );
 
                     byte deviceAddress = response[0];
@@ -1097,7 +1087,7 @@ namespace Pelroro
                     }
                     else if (functionCode == 0x86)
                     {
-                        MessageBox.Show(errorCodes[(int)response[2]],
+                        MessageBox.Show(errorCodes[response[2]],
                                         "Receive Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
@@ -1156,7 +1146,7 @@ namespace Pelroro
                     }
                     else if (functionCode == 0xC5)
                     {
-                        MessageBox.Show(errorCodes[(int)response[2]],
+                        MessageBox.Show(errorCodes[response[2]],
                                         "Receive Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
@@ -1180,7 +1170,7 @@ namespace Pelroro
             for (int i = 0; i < valueCount; i++)
             {
                 int rowIndex = dataGridViewWriteMulti.Rows.Add();
-                dataGridViewWriteMulti.Rows[rowIndex].Cells["ID"].Value = (decimal)i + numericUpDownWriteMultiReg.Value;
+                dataGridViewWriteMulti.Rows[rowIndex].Cells["ID"].Value = i + numericUpDownWriteMultiReg.Value;
             }
 
         }
@@ -1193,7 +1183,7 @@ namespace Pelroro
             for (int i = 0; i < valueCount; i++)
             {
                 int rowIndex = dataGridViewWriteMulti.Rows.Add();
-                dataGridViewWriteMulti.Rows[rowIndex].Cells["ID"].Value = (decimal)i + numericUpDownWriteMultiReg.Value;
+                dataGridViewWriteMulti.Rows[rowIndex].Cells["ID"].Value = i + numericUpDownWriteMultiReg.Value;
             }
         }
 

@@ -130,8 +130,7 @@ namespace License_Generator
         {
             get 
             {
-                List<DockFenster_info> di = new List<DockFenster_info>();
-                return di;
+                return new List<DockFenster_info>();
             }
         }
     }
